@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace RenraVex {
+    internal enum MouseButtonDown {
+        MBD_LEFT = 0,
+        MBD_RIGHT = 1,
+        MBD_MIDDLE = 2
+    }
+}
